@@ -1,0 +1,54 @@
+using System;
+using System.Windows.Forms;
+using System.Diagnostics;
+using System.Runtime.InteropServices;
+using Microsoft.Win32;
+using System.Threading;
+
+namespace Paneldefault
+{
+    public partial class Form1 : Form
+    {
+        RegistryKey defpanel = Registry.LocalMachine.CreateSubKey(@"Software\XperiaTweak\");
+        private String checkpan;
+        private String defpan = "";
+        private String defpan2 = "";
+        RegistryKey panelreg = Registry.LocalMachine.CreateSubKey(@"Software\SonyEricsson\PanelManager\");
+        Process p = new Process();
+        ProcessStartInfo startInfo = new ProcessStartInfo("\\Windows\\PanelManager.exe", "/boot");
+        public const int HWND_BROADCAST = 0xFFFF;
+        public const int WM_KEYDOWN = 0x0100;
+        public const int WM_KEYUP = 0x0101;
+
+        [System.Runtime.InteropServices.DllImport("coredll.dll", EntryPoint = "SendMessage")]
+        private static extern int SendMessage(IntPtr hWnd, uint msg, int wParam, int lParam);
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            checkpan = defpanel.GetValue("Activated").ToString();
+            if (checkpan == "0") { Application.Exit(); }
+            else if (checkpan == "1") 
+            { 
+            Process.Start(startInfo);
+            Thread.Sleep(2000);
+            defpan = defpanel.GetValue("Panel").ToString();
+            defpan2 = defpanel.GetValue("LastPanelName").ToString();
+            panelreg.SetValue("IdleTimer", 30);
+            panelreg.SetValue("LastUsedPanel", Convert.ToInt32(defpan));
+            panelreg.SetValue("LastUsedPanelName", Convert.ToString(defpan2));
+            SendMessage((IntPtr)HWND_BROADCAST, WM_KEYDOWN, 0xEA, unchecked((int)0x4B455962));
+            SendMessage((IntPtr)HWND_BROADCAST, WM_KEYUP, 0xEA, unchecked((int)0x4B455962));
+            Thread.Sleep(2000);
+            SendMessage((IntPtr)HWND_BROADCAST, 0x0008, 0x7C08E020, 0);
+            SendMessage((IntPtr)HWND_BROADCAST, 0x0281, 0x0, 0xC00000F);
+            panelreg.SetValue("IdleTimer", 30000);
+            Application.Exit();
+            }
+        }
+    }
+}
