@@ -31,7 +31,7 @@ namespace Paneldefault
         private void Form1_Load(object sender, EventArgs e)
         {
             checkpan = defpanel.GetValue("Activated").ToString();
-            if (checkpan == "0") { Application.Exit(); }
+            if (checkpan == "0") { Application.ExitThread(); }
             else if (checkpan == "1") 
             { 
             Process.Start(startInfo);
@@ -47,7 +47,7 @@ namespace Paneldefault
             SendMessage((IntPtr)HWND_BROADCAST, 0x0008, 0x7C08E020, 0);
             SendMessage((IntPtr)HWND_BROADCAST, 0x0281, 0x0, 0xC00000F);
             panelreg.SetValue("IdleTimer", 30000);
-            Application.Exit();
+            Application.ExitThread();
             }
         }
     }
