@@ -30,7 +30,7 @@ namespace Paneldefault
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            checkpan = defpanel.GetValue("Activated").ToString();
+            checkpan = defpanel.GetValue("Activated", "0").ToString();
             if (checkpan == "0") { Application.ExitThread(); }
             else if (checkpan == "1") 
             { 

@@ -10,7 +10,8 @@ namespace Paneldefault.Tests
 
         void Boot(string activated)
         {
-            tweak.SetValue("Activated", activated);
+            if (activated == null) tweak.DeleteValue("Activated", false);
+            else tweak.SetValue("Activated", activated);
             tweak.SetValue("Panel", "3");
             tweak.SetValue("LastPanelName", "Twitter");
             typeof(Form1).Assembly.EntryPoint.Invoke(null, null);
@@ -25,12 +26,14 @@ namespace Paneldefault.Tests
             Assert.Equal(30000, panel.GetValue("IdleTimer"));
         }
 
-        [Fact]
-        public void NotActivatedLeavesPanelManager()
+        [Theory]
+        [InlineData("0")]
+        [InlineData(null)]
+        public void NotActivatedLeavesPanelManager(string activated)
         {
             panel.SetValue("LastUsedPanel", 7);
             panel.SetValue("LastUsedPanelName", "Clock");
-            Boot("0");
+            Boot(activated);
             Assert.Equal(7, panel.GetValue("LastUsedPanel"));
             Assert.Equal("Clock", panel.GetValue("LastUsedPanelName"));
         }
