@@ -20,7 +20,7 @@ namespace Paneldefault
         public const int WM_KEYDOWN = 0x0100;
         public const int WM_KEYUP = 0x0101;
 
-        [System.Runtime.InteropServices.DllImport("coredll.dll", EntryPoint = "SendMessage")]
+        [DllImport("coredll.dll", EntryPoint = "SendMessage")]
         private static extern int SendMessage(IntPtr hWnd, uint msg, int wParam, int lParam);
 
         public Form1()
@@ -40,9 +40,9 @@ namespace Paneldefault
             defpan2 = defpanel.GetValue("LastPanelName").ToString();
             panelreg.SetValue("IdleTimer", 30);
             panelreg.SetValue("LastUsedPanel", Convert.ToInt32(defpan));
-            panelreg.SetValue("LastUsedPanelName", Convert.ToString(defpan2));
-            SendMessage((IntPtr)HWND_BROADCAST, WM_KEYDOWN, 0xEA, unchecked((int)0x4B455962));
-            SendMessage((IntPtr)HWND_BROADCAST, WM_KEYUP, 0xEA, unchecked((int)0x4B455962));
+            panelreg.SetValue("LastUsedPanelName", defpan2);
+            SendMessage((IntPtr)HWND_BROADCAST, WM_KEYDOWN, 0xEA, 0x4B455962);
+            SendMessage((IntPtr)HWND_BROADCAST, WM_KEYUP, 0xEA, 0x4B455962);
             Thread.Sleep(2000);
             SendMessage((IntPtr)HWND_BROADCAST, 0x0008, 0x7C08E020, 0);
             SendMessage((IntPtr)HWND_BROADCAST, 0x0281, 0x0, 0xC00000F);
