@@ -14,7 +14,6 @@ namespace Paneldefault
         private String defpan = "";
         private String defpan2 = "";
         RegistryKey panelreg = Registry.LocalMachine.CreateSubKey(@"Software\SonyEricsson\PanelManager\");
-        Process p = new Process();
         ProcessStartInfo startInfo = new ProcessStartInfo("\\Windows\\PanelManager.exe", "/boot");
         public const int HWND_BROADCAST = 0xFFFF;
         public const int WM_KEYDOWN = 0x0100;
