@@ -12,7 +12,7 @@ namespace Paneldefault
         RegistryKey defpanel = Registry.LocalMachine.CreateSubKey(@"Software\XperiaTweak\");
         private String checkpan;
         private String defpan = "";
-        private String defpan2 = "";
+        private String defpanname = "";
         RegistryKey panelreg = Registry.LocalMachine.CreateSubKey(@"Software\SonyEricsson\PanelManager\");
         ProcessStartInfo startInfo = new ProcessStartInfo("\\Windows\\PanelManager.exe", "/boot");
         public const int HWND_BROADCAST = 0xFFFF;
@@ -36,10 +36,10 @@ namespace Paneldefault
             Process.Start(startInfo);
             Thread.Sleep(2000);
             defpan = defpanel.GetValue("Panel").ToString();
-            defpan2 = defpanel.GetValue("LastPanelName").ToString();
+            defpanname = defpanel.GetValue("LastPanelName").ToString();
             panelreg.SetValue("IdleTimer", 30);
             panelreg.SetValue("LastUsedPanel", Convert.ToInt32(defpan));
-            panelreg.SetValue("LastUsedPanelName", defpan2);
+            panelreg.SetValue("LastUsedPanelName", defpanname);
             SendMessage((IntPtr)HWND_BROADCAST, WM_KEYDOWN, 0xEA, 0x4B455962);
             SendMessage((IntPtr)HWND_BROADCAST, WM_KEYUP, 0xEA, 0x4B455962);
             Thread.Sleep(2000);
